@@ -1,6 +1,5 @@
 using System.ComponentModel;
 using System.Drawing;
-using ATV61Sketchview.Common;
 using GUILibraryInterfaces.Common;
 using KernelInterfaces;
 using HMIDeviceLibrary;
@@ -10,7 +9,6 @@ using ATV71SketchviewHMIControls.CustomControls;
 using ATV61Sketchview.HMI.Properties;
 using GUILibraryInterfaces;
 using ATV71SketchviewHMIControls;
-using ATV71SketchviewFunctionsCommon;
 
 namespace ATV61Sketchview.HMI.PID
 {

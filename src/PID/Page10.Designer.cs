@@ -6,7 +6,6 @@ namespace ATV61Sketchview.HMI.PID
     using System.Windows.Forms;
     using ATV71SketchviewCommon;
     using ATV71SketchviewHMIControls;
-    using ATV71SketchviewHMIControls.Extenders;
 
     public partial class Page10 : Sketchview
     {

@@ -6,9 +6,7 @@ namespace ATV61Sketchview.HMI.PID
     using System.Windows.Forms;    
     using ATV71SketchviewHMIControls;
     using HMIDeviceLibrary.Wizard;
-    using HMIDeviceLibrary.Wizard.WizardPageHandlers;
     using Properties;
-    using ATV61Sketchview.HMI.Run;
     using ATV71SketchviewHMIControls.CustomControls;
 
     /// <summary>

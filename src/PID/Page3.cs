@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Text;
-using ATV61Sketchview.Common;
 using GUILibraryInterfaces.Common;
 using KernelInterfaces;
 using HMIDeviceLibrary;
@@ -11,7 +10,6 @@ using ATV71SketchviewCommon;
 using GUILibraryInterfaces;
 using ATV71SketchviewHMIControls;
 using ATV61Sketchview.HMI.Properties;
-using ATV71SketchviewFunctionsCommon;
 
 namespace ATV61Sketchview.HMI.PID
 {

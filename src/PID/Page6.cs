@@ -1,5 +1,4 @@
 using System;
-using ATV61Sketchview.Common;
 using ATV71SketchviewCommon;
 using System.Drawing;
 using System.Windows.Forms;

@@ -1,7 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ATV61Sketchview.Common.Kernel;
 using ATV61Sketchview.HMI.Properties;
 using ATV61Sketchview.HMIControls.PID;
 using GUILibraryInterfaces.Common.PropertyModel;

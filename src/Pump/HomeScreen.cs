@@ -9,10 +9,7 @@ namespace ATV61Sketchview.HMI.Pump
     using ATV71SketchviewCommon;
     using ATV71SketchviewHMIControls;
     using ATV71SketchviewHMIControls.CustomControls;
-    using ATV71SketchviewHMIControls.Extenders;
     using HMIDeviceLibrary.Wizard;
-    using HMIDeviceLibrary.Wizard.WizardPageHandlers;
-    using ATV61Sketchview.HMI.Run;
 
     /// <summary>
     /// Class for Pump Home Screen

@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ATV71SketchviewHMIControls;
-using GUILibraryInterfaces.BaseClassContainer;
 using HMIDeviceLibrary;
 using HMIDeviceLibrary.Wizard;
 

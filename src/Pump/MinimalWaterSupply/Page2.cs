@@ -1,9 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ATV71SketchviewHMI.LogicLayer.UI.HMIParameterResearch;
 using ATV71SketchviewCommon;
-using ATV71SketchviewHMI.LogicLayer.UI.Administration;
 
 namespace ATV61Sketchview.HMI.Pump.MinimalWaterSupply
 {
