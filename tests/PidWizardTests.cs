@@ -136,6 +136,28 @@ namespace Tests
         }
 
         [Fact]
+        public void AssigningPs8ShowsOnlyTheEightSpeedOutlineAndClearingItGoesBackToFour()
+        {
+            using (TestHost host = new TestHost())
+            {
+                host.Drive.Write("PS2", "LI2");
+                host.Drive.Write("PS4", "LI3");
+                host.StartWizard("btnPID");
+                host.ShowPage<Page11>();
+                SketchviewUserControl ps8 = host.Find<SketchviewUserControl>("ps8SketchviewUserControl");
+
+                host.Commit(ps8, "LI4");
+                Assert.True(host.Find<CurvedPanel>("cPanelLevel8Speeds").Visible);
+                Assert.False(host.Find<CurvedPanel>("cPanelLevel4Speeds").Visible);
+                Assert.False(host.Find<CurvedPanel>("cPanelLevel2Speeds").Visible);
+
+                host.Commit(ps8, "No");
+                Assert.False(host.Find<CurvedPanel>("cPanelLevel8Speeds").Visible);
+                Assert.True(host.Find<CurvedPanel>("cPanelLevel4Speeds").Visible);
+            }
+        }
+
+        [Fact]
         public void SummaryListsOnlyChangedParametersByGroup()
         {
             using (TestHost host = new TestHost())

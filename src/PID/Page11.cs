@@ -180,25 +180,22 @@ namespace ATV61Sketchview.HMI.PID
 
                         UpdateControlText(lbl8SpeedValue, lbl8SpeedValueText);
 
-                        if (String.Equals(lbl8SpeedValue.Text, UnassignedPSx))
+                        if (!String.Equals(lbl8SpeedValueText, UnassignedPSx))
                         {
-                            if (!String.Equals(lbl8SpeedValueText, UnassignedPSx))
+                            UpdateControlVisible(cPanelLevel8Speeds, true);
+                            UpdateControlVisible(cPanelLevel4Speeds, false);
+                            UpdateControlVisible(cPanelLevel2Speeds, false);
+                        }
+                        else
+                        {
+                            UpdateControlVisible(cPanelLevel8Speeds, false); 
+                            if (!String.Equals(lbl4SpeedValue.Text, UnassignedPSx))
                             {
-                                UpdateControlVisible(cPanelLevel8Speeds, true);
-                                UpdateControlVisible(cPanelLevel4Speeds, false);
-                                UpdateControlVisible(cPanelLevel2Speeds, false);
+                                UpdateControlVisible(cPanelLevel4Speeds, true);
                             }
-                            else
+                            else if (!String.Equals(lbl2SpeedValue.Text, UnassignedPSx))
                             {
-                                UpdateControlVisible(cPanelLevel8Speeds, false); 
-                                if (!String.Equals(lbl4SpeedValue.Text, UnassignedPSx))
-                                {
-                                    UpdateControlVisible(cPanelLevel4Speeds, true);
-                                }
-                                else if (!String.Equals(lbl2SpeedValue.Text, UnassignedPSx))
-                                {
-                                    UpdateControlVisible(cPanelLevel2Speeds, true);
-                                }
+                                UpdateControlVisible(cPanelLevel2Speeds, true);
                             }
                         }
                     }
