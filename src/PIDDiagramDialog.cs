@@ -20,16 +20,10 @@ namespace ATV61Sketchview.HMIControls.PID
         public PIDDiagramDialog(PID_DiagramSection section)
         {
             InitializeComponent();
-            Section = section;
             lblSection.Text = section == PID_DiagramSection.None
                 ? string.Empty
                 : Resources.ResourceManager.GetString("PIDDiagram_" + section);
         }
-
-        /// <summary>
-        /// The section the dialog was opened at.
-        /// </summary>
-        public PID_DiagramSection Section { get; private set; }
 
         /// <summary>
         /// Required method for Designer support - do not modify

@@ -178,6 +178,22 @@ namespace Tests
         }
 
         [Fact]
+        public void DiagramClickOpensTheEnlargedDiagramAtThePageSection()
+        {
+            using (TestHost host = new TestHost())
+            {
+                host.StartWizard("btnPID");
+                host.ShowPage<Page5>();
+                string section = null;
+                TestHost.CloseNextDialog(dialog => section = dialog.Controls["lblSection"].Text);
+
+                host.Click(host.Find<Panel>("pnlPIDDiagram"));
+
+                Assert.Equal("Error inversion", section);
+            }
+        }
+
+        [Fact]
         public void RefusedEntriesKeepTheParameterAndShowItAgain()
         {
             using (TestHost host = new TestHost())
