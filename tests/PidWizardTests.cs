@@ -199,14 +199,20 @@ namespace Tests
             using (TestHost host = new TestHost())
             {
                 host.StartWizard("btnPID");
-                host.ShowPage<Page6>();
-                SketchviewUserControl hsp = host.Find<SketchviewUserControl>("hspSketchviewUserControl");
+                host.ShowPage<Page11>();
+                SketchviewUserControl sp2 = host.Find<SketchviewUserControl>("sp2SketchviewUserControl");
                 foreach (string entry in new[] { "", "fast", "501", "-1 Hz" })
                 {
-                    host.Commit(hsp, entry);
-                    Assert.Equal("50", host.Drive.GetParameter("HSP").Value);
-                    Assert.Equal("50 Hz", hsp.Value);
+                    host.Commit(sp2, entry);
+                    Assert.Equal("10", host.Drive.GetParameter("SP2").Value);
+                    Assert.Equal("10 Hz", sp2.Value);
+                    Assert.Equal("10 Hz", host.Find<Label>("lblSP2SpeedReferenceValue").Text);
                 }
+
+                SketchviewUserControl ps2 = host.Find<SketchviewUserControl>("ps2SketchviewUserControl");
+                host.Commit(ps2, "LI9");
+                Assert.Equal("NO", host.Drive.GetParameter("PS2").Value);
+                Assert.Equal("No", ps2.Value);
             }
         }
     }
