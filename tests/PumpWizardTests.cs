@@ -96,8 +96,13 @@ namespace Tests
                 Assert.True(host.Find<RadioButton>("rdoPIM_No").Checked);
                 host.Find<RadioButton>("rdoPIM_Yes").Checked = true;
                 Assert.Equal("LI1", pau.Value);
-                host.Commit(pau, "No");
-                Assert.True(host.Find<RadioButton>("rdoPIM_No").Checked);
+                Assert.Equal("LI1", host.Drive.GetParameter("PAU").Value);
+                host.Commit(pau, "LI2");
+                host.Find<RadioButton>("rdoPIM_No").Checked = true;
+                Assert.Equal("No", pau.Value);
+                Assert.Equal("NO", host.Drive.GetParameter("PAU").Value);
+                host.Commit(pau, "LI5");
+                Assert.True(host.Find<RadioButton>("rdoPIM_Yes").Checked);
 
                 host.Click("btnOK");
                 Assert.IsType<HomeScreen>(host.Page);

@@ -82,6 +82,7 @@ namespace ATV61Sketchview.HMI.Pump.MinimalWaterSupply
                 {
                     string disNo = GetDisplayedValueOfCode(pauSketchviewUserControl.LinkedParameterName, NoEnumerationCode);
                     pauSketchviewUserControl.Value = disNo;
+                    OnSketchviewControl_Validated(pauSketchviewUserControl, null);
                 }
             }
         }
@@ -105,6 +106,7 @@ namespace ATV61Sketchview.HMI.Pump.MinimalWaterSupply
                     // Count > 1 guarantees index 1 exists. With a shorter list the value stays at
                     // "No" while the Yes radio remains checked.
                     pauSketchviewUserControl.Value = pauSketchviewUserControl.EnumItems[1];
+                    OnSketchviewControl_Validated(pauSketchviewUserControl, null);
                 }
             }
         }
