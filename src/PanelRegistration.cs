@@ -30,6 +30,7 @@ namespace ATV61Sketchview.HMI
             kernel.Panels.Register(WizardContexts.Pump_SleepWakeModeWizard, () => WithAdvancedPages(new Pump.SleepWakeMode(), new Pump.SleepWakeModeAdv()));
             kernel.Panels.Register(WizardContexts.Pump_MinimalWaterSupply, () => new Wizard(
                 new Pump.MinimalWaterSupply.Page1(), new Pump.MinimalWaterSupply.Page2()));
+            kernel.Panels.Register(WizardContexts.ParameterSwitching, () => new Wizard(new ParameterSwitching.Page1()));
             kernel.Dialogs.Register(PIDDiagramDialogId, args => new PIDDiagramDialog((PID_DiagramSection)args[0]));
         }
 

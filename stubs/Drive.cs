@@ -85,6 +85,8 @@ namespace HMIDeviceLibrary
             Number("FFD", "No flow freq. threshold", "Hz", 0, 500, 0);
             Number("LFD", "No flow offset", "Hz", 0, 500, 0);
             Number("NFD", "No flow period detect", "s", 0, 20, 0);
+            Enumeration("CHA1", "2 parameter sets", LogicInputCodes, LogicInputTexts);
+            Enumeration("CHA2", "3 parameter sets", LogicInputCodes, LogicInputTexts);
         }
 
         /// <summary>

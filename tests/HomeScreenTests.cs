@@ -1,5 +1,6 @@
 using System.Windows.Forms;
 using ATV61Sketchview.HMI.PID;
+using ATV71SketchviewHMIControls;
 using Xunit;
 
 namespace Tests
@@ -47,6 +48,28 @@ namespace Tests
             {
                 host.StartWizard("btnPump");
                 Assert.IsType<ATV61Sketchview.HMI.Pump.HomeScreen>(host.Page);
+            }
+        }
+
+        [Fact]
+        public void ParameterSwitchingWritesChaToTheDriveAndOkShowsTheHomeButtonsAgain()
+        {
+            using (TestHost host = new TestHost())
+            {
+                host.StartWizard("btnParameterSwitching");
+                Assert.IsType<ATV61Sketchview.HMI.ParameterSwitching.Page1>(host.Page);
+                host.Commit(host.Find<SketchviewUserControl>("cha1SketchviewUserControl"), "LI3");
+                host.Commit(host.Find<SketchviewUserControl>("cha2SketchviewUserControl"), "LI4");
+                Assert.Equal("LI3", host.Drive.GetParameter("CHA1").Value);
+                Assert.Equal("LI4", host.Drive.GetParameter("CHA2").Value);
+
+                host.Click("btnOK");
+                Assert.Null(host.Wizard);
+                Assert.True(TestHost.Find<Button>(host.Home, "btnParameterSwitching").Visible);
+
+                host.StartWizard("btnParameterSwitching");
+                Assert.Equal("LI3", host.Find<SketchviewUserControl>("cha1SketchviewUserControl").Value);
+                Assert.Equal("LI4", host.Find<SketchviewUserControl>("cha2SketchviewUserControl").Value);
             }
         }
 

@@ -246,12 +246,30 @@ namespace ATV61Sketchview.HMI.Properties {
         }
         
         /// <summary>
+        ///   Looks up a localized string similar to Parameter switching.
+        /// </summary>
+        internal static string ParameterSwitching {
+            get {
+                return ResourceManager.GetString("ParameterSwitching", resourceCulture);
+            }
+        }
+        
+        /// <summary>
         ///   Looks up a localized resource of type System.Drawing.Bitmap.
         /// </summary>
         internal static System.Drawing.Bitmap ParameterSwitching_Enabled {
             get {
                 object obj = ResourceManager.GetObject("ParameterSwitching_Enabled", resourceCulture);
                 return ((System.Drawing.Bitmap)(obj));
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Choose the logic inputs that switch the drive to its second and third parameter sets..
+        /// </summary>
+        internal static string ParameterSwitching_Page1Description {
+            get {
+                return ResourceManager.GetString("ParameterSwitching_Page1Description", resourceCulture);
             }
         }
         
