@@ -226,7 +226,7 @@ namespace ATV61Sketchview.HMI.PID
             this.Controls.Add(this.cPanelAdvancedSettings);
             this.Controls.Add(this.grpDiagram);
             this.Controls.Add(this.grpPresetManualPreferences);
-            this.Name = "Page9";
+            this.Name = "Page10";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
             this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.AddValue;

@@ -116,8 +116,14 @@ namespace ATV61Sketchview.HMI.PID
                 }
             }
 
-            //clear the flow layout panel
+            //clear the flow layout panel, and dispose the rows it held
+            Control[] oldGroupBoxes = new Control[this.flowLayoutPanel.Controls.Count];
+            this.flowLayoutPanel.Controls.CopyTo(oldGroupBoxes, 0);
             this.flowLayoutPanel.Controls.Clear();
+            foreach (Control oldGroupBox in oldGroupBoxes)
+            {
+                oldGroupBox.Dispose();
+            }
 
             // add all SketchviewUserControls by group name, each group will be embeded in a flow layout panel's groupbox
             Dictionary<string, GroupBox> groupNames = new Dictionary<string, GroupBox>();
@@ -262,6 +268,11 @@ namespace ATV61Sketchview.HMI.PID
             {
                 components.Dispose();
             }
+            if (disposing)
+            {
+                this.groupHeaderFont.Dispose();
+                this.flowLayoutFont.Dispose();
+            }
             base.Dispose(disposing);
         }
 
@@ -351,7 +362,7 @@ namespace ATV61Sketchview.HMI.PID
             this.BackColor = Color.Transparent;
             this.Controls.Add(this.grpSummary);
             this.Controls.Add(this.grpDiagram);
-            this.Name = "Page11";
+            this.Name = "Page12";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
             this.PSBackColor.Operation = default(GUILibraryInterfaces.Common.PropertyModel.OperationValue);

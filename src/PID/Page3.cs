@@ -279,7 +279,7 @@ namespace ATV61Sketchview.HMI.PID
             this.Controls.Add(this.grpDiagram);
             this.Controls.Add(this.lblEnlargeImage);
             this.Controls.Add(this.grpScaling);
-            this.Name = "Page2";
+            this.Name = "Page3";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
             this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.Visible;

@@ -339,7 +339,7 @@ namespace ATV61Sketchview.HMI.PID
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.grpDiagram);
             this.Controls.Add(this.grpErrorInversion);
-            this.Name = "Page4";
+            this.Name = "Page5";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
             this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.Set;

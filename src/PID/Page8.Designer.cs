@@ -280,7 +280,7 @@ namespace ATV61Sketchview.HMI.PID
             this.Controls.Add(this.grpDiagram);
             this.Controls.Add(this.grpRegulatorOutputSettings);
             this.Controls.Add(this.grpRampSettings);
-            this.Name = "Page7";
+            this.Name = "Page8";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
             this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.NA;
