@@ -585,11 +585,20 @@ namespace ATV61Sketchview.HMI.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Set the alarms and the manual operation used to keep a minimal water supply..
+        ///   Looks up a localized string similar to Set the alarms used to keep a minimal water supply..
         /// </summary>
         internal static string Pumping_MinimalWaterSupply_Page1Description {
             get {
                 return ResourceManager.GetString("Pumping_MinimalWaterSupply_Page1Description", resourceCulture);
+            }
+        }
+        
+        /// <summary>
+        ///   Looks up a localized string similar to Set the manual operation used to keep a minimal water supply..
+        /// </summary>
+        internal static string Pumping_MinimalWaterSupply_Page2Description {
+            get {
+                return ResourceManager.GetString("Pumping_MinimalWaterSupply_Page2Description", resourceCulture);
             }
         }
         

@@ -24,6 +24,12 @@ namespace ATV61Sketchview.HMI.Pump
                 components.Dispose();
             }
 
+            if (disposing)
+            {
+                groupHeaderFont.Dispose();
+                flowLayoutFont.Dispose();
+            }
+
             base.Dispose(disposing);
         }
 

@@ -126,8 +126,14 @@ namespace ATV61Sketchview.HMI.Pump
                 }
             }
 
-            // The summary is rebuilt from scratch on every activation.
+            // The summary is rebuilt from scratch on every activation, and the old rows are disposed.
+            Control[] oldGroupBoxes = new Control[flowLayoutPanel.Controls.Count];
+            flowLayoutPanel.Controls.CopyTo(oldGroupBoxes, 0);
             flowLayoutPanel.Controls.Clear();
+            foreach (Control oldGroupBox in oldGroupBoxes)
+            {
+                oldGroupBox.Dispose();
+            }
 
             // First pass: one group box per distinct GroupName, in first-seen order. GroupName is
             // never null or empty here because GetModifiedParameterInPage filters those out, so it

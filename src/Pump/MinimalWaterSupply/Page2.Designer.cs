@@ -208,7 +208,7 @@ namespace ATV61Sketchview.HMI.Pump.MinimalWaterSupply
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.grpPresetManualPreferences);
-            this.Name = "Page1";
+            this.Name = "Page2";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
             this.PSBackColor.Operation = default(GUILibraryInterfaces.Common.PropertyModel.OperationValue);

@@ -17,7 +17,7 @@ namespace ATV61Sketchview.HMI.Pump.MinimalWaterSupply
             base.OnSetContext(context);
 
             Title = Properties.Resources.Pumping_MinimalWaterSupply;
-            Description = Properties.Resources.Pumping_MinimalWaterSupply_Page1Description;
+            Description = Properties.Resources.Pumping_MinimalWaterSupply_Page2Description;
 
             // Binding runs once, though the context can be set again.
             if (!layoutBuilt)
