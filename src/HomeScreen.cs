@@ -92,7 +92,7 @@ namespace ATV61Sketchview.HMI
 
         private void btnCatchOnTheFly_Click(object sender, EventArgs e)
         {
-            StartWizard("CatchOnTheFlyWizard", Properties.Resources.PresetSpeed_Disabled);
+            StartWizard("CatchOnTheFlyWizard", Properties.Resources.Catch_on_the_fly_Icon);
         }
 
     }
