@@ -202,14 +202,14 @@ namespace ATV61Sketchview.HMI.PID
                 }
                 else if (controlInfo.Id.StartsWith(sp2SketchviewUserControl.Name.Substring(0, 2))) // "SP"
                 {
-                    string parsedControlId;
+                    string associatedLabelName;
 
                     // SP ids that are not in the mapping are ignored.
-                    if (spxLblxMapping.TryGetValue(controlInfo.Id, out parsedControlId))
+                    if (spxLblxMapping.TryGetValue(controlInfo.Id, out associatedLabelName))
                     {
                         // The indexer looks only at direct children of pnlSpeedTable and returns
                         // null when no control has that name.
-                        var control = pnlSpeedTable.Controls[parsedControlId] as Label;
+                        var control = pnlSpeedTable.Controls[associatedLabelName] as Label;
                         Debug.Assert(control != null);
 
                         if (control != null)

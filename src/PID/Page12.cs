@@ -96,7 +96,7 @@ namespace ATV61Sketchview.HMI.PID
 
                 // Reference comparison that leaves out this summary page. Pages that are not
                 // Sketchview are skipped.
-                if (null != sketchview && wizardPage != (WizardPage)this) //this page is a Sketchview page, exclude the Summary sketchview page.
+                if (null != sketchview && wizardPage != this) //this page is a Sketchview page, exclude the Summary sketchview page.
                 {
                     foreach (SketchviewUserControl control in sketchview.SketchviewControls)
                     {

@@ -63,9 +63,8 @@ namespace ATV61Sketchview.HMI.PID
         /// </summary>
         private void OnPIDDiagramClick(object sender, EventArgs e)
         {          
-             String dialogId = "ATV61SketchviewPIDDiagramDialogId";
              // The dialog always opens on the PID output section, whichever control was clicked.
-             DisplayComplexDialog(dialogId, new object[] { PID_DiagramSection.PIDOutput });
+             DisplayComplexDialog("ATV61SketchviewPIDDiagramDialogId", new object[] { PID_DiagramSection.PIDOutput });
          }
         #endregion
     }

@@ -80,8 +80,7 @@ namespace ATV61Sketchview.HMI.Pump.MinimalWaterSupply
                 // not rewritten.
                 if (!String.Equals(enumKey, NoEnumerationCode))
                 {
-                    string disNo = GetDisplayedValueOfCode(pauSketchviewUserControl.LinkedParameterName, NoEnumerationCode);
-                    pauSketchviewUserControl.Value = disNo;
+                    pauSketchviewUserControl.Value = GetDisplayedValueOfCode(pauSketchviewUserControl.LinkedParameterName, NoEnumerationCode);
                     OnSketchviewControl_Validated(pauSketchviewUserControl, null);
                 }
             }
