@@ -79,7 +79,7 @@ namespace ATV61Sketchview.HMI.PID
         {
             base.OnSetActive(e);
             // Holds the grouped controls whose current value differs from the default.
-            List<SketchviewUserControl> missingParameters = new List<SketchviewUserControl>();
+            List<SketchviewUserControl> modifiedControls = new List<SketchviewUserControl>();
 
             //hide next button
             this.NextButtonVisible = false;
@@ -109,7 +109,7 @@ namespace ATV61Sketchview.HMI.PID
                             if (!string.Equals(this.GetCurrentValue(control.LinkedParameterName), this.GetDefaultValue(control.LinkedParameterName)))
                             {
                                 //the current value is different from the default value, need to add it in the flow layout panel.
-                                missingParameters.Add(control);
+                                modifiedControls.Add(control);
                             }
                         }
                     }
@@ -130,7 +130,7 @@ namespace ATV61Sketchview.HMI.PID
             // First pass makes one group box per distinct group name, in the order groups are
             // first met while scanning pages. Names are compared case-sensitively, so names
             // differing only in case get separate boxes.
-            foreach (SketchviewUserControl control in missingParameters)
+            foreach (SketchviewUserControl control in modifiedControls)
             {
                 if (!groupNames.ContainsKey(control.GroupName))
                 {
@@ -168,7 +168,7 @@ namespace ATV61Sketchview.HMI.PID
             }
 
             //for each group, embed the parameter in a table layout panel that has an enough space to show the parameter information.
-            foreach (SketchviewUserControl control in missingParameters)
+            foreach (SketchviewUserControl control in modifiedControls)
             {
                 GroupBox groupBox;
                 // Always found, because the first pass created a box for every group name in the

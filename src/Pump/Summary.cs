@@ -238,7 +238,7 @@ namespace ATV61Sketchview.HMI.Pump
         /// Adds controls with a non-empty GroupName whose current value string differs from the
         /// default string in an ordinal comparison. A parameter shown on two pages is added twice.
         /// </summary>
-        private void GetModifiedParameterInPage(ICollection<SketchviewUserControl> paramIds, WizardPage page)
+        private void GetModifiedParameterInPage(ICollection<SketchviewUserControl> modifiedControls, WizardPage page)
         {
             Sketchview customPage = page as Sketchview;
             if (customPage != null)
@@ -248,7 +248,7 @@ namespace ATV61Sketchview.HMI.Pump
                     if (!String.IsNullOrEmpty(sketchviewCtrl.GroupName) &&
                         !String.Equals(GetCurrentValue(sketchviewCtrl.LinkedParameterName),
                             GetDefaultValue(sketchviewCtrl.LinkedParameterName)))
-                        paramIds.Add(sketchviewCtrl);
+                        modifiedControls.Add(sketchviewCtrl);
                 }
             }            
         }
